@@ -96,6 +96,7 @@ public class GoogleMobileAdsDemoScript : MonoBehaviour {
 
         // Listen to all native events for reward video
         SA.Common.Pattern.Singleton<AndroidAdMobController>.Instance.OnRewardedVideoLoaded += HandleOnRewardedVideoLoaded;
+        SA.Common.Pattern.Singleton<AndroidAdMobController>.Instance.OnRewardedVideoAdFailedToLoad += HandleOnRewardedVideoAdFailedToLoad;
         SA.Common.Pattern.Singleton<AndroidAdMobController>.Instance.OnRewardedVideoAdClosed += HandleOnRewardedVideoAdClosed;
         SA.Common.Pattern.Singleton<AndroidAdMobController>.Instance.OnRewarded += HandleRewardBasedVideoRewarded;
         SA.Common.Pattern.Singleton<AndroidAdMobController>.Instance.OnRewardedVideoAdLeftApplication += HandleOnRewardedVideoAdLeftApplication;

@@ -68,6 +68,7 @@ public class Loading : MonoBehaviour {
         Carset();
         // Picks one tip at random for this load.
         Print_Msg();
+        StartCoroutine("Msg");
 
 	}
 

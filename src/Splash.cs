@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The splash scene's script. GoogleMobileAdsDemoScript only looks for it.
+/// </summary>
+public class Splash : MonoBehaviour
+{
+}
