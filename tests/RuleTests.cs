@@ -175,7 +175,6 @@ public class RuleTests : EngineTest
 		water.tag = "water";
 		water.AddComponent<BoxCollider>();
 		Rigidbody body = water.AddComponent<Rigidbody>();
-		body.mass = 50f;
 		water.transform.localPosition = new Vector3(2f, 0f, 3f);
 		water.transform.localEulerAngles = new Vector3(0f, 90f, 0f);
 

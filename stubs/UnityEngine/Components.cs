@@ -2,11 +2,11 @@
 // and assets the game's scripts use, holding their state with no sound, rendering or physics.
 namespace UnityEngine
 {
-	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
+	public enum TextAnchor { UpperCenter, LowerCenter }
 
 	public enum LightShadows { None, Hard, Soft }
 
-	public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
+	public enum ForceMode { Acceleration }
 
 	public class AudioSource : Behaviour
 	{
@@ -83,14 +83,11 @@ namespace UnityEngine
 	public class Rigidbody : Component
 	{
 		public Vector3 velocity;
-		public float mass = 1f;
 
-		// Force and Acceleration act over one physics step; Force and Impulse are divided by mass.
+		// An acceleration acts over one physics step, whatever the mass.
 		public void AddForce(Vector3 force, ForceMode mode)
 		{
-			float step = mode == ForceMode.Force || mode == ForceMode.Acceleration ? Time.fixedDeltaTime : 1f;
-			float divisor = mode == ForceMode.Force || mode == ForceMode.Impulse ? mass : 1f;
-			velocity = velocity + force * (step / divisor);
+			velocity = velocity + force * Time.fixedDeltaTime;
 		}
 	}
 
