@@ -39,9 +39,6 @@ public class GoogleMobileAdsDemoScript : MonoBehaviour {
 	// Use this for initialization
     private void Awake()
     {
-        // The child canvas holds the try-again prompt and starts hidden.
-        TryAgain = GetComponentInChildren<Canvas>();
-        TryAgain.enabled = false;
         Rewaded = false; 
         // A second copy brought in by a later scene destroys itself, so only the first manager
         // lives on and keeps the ad callbacks.
@@ -54,6 +51,9 @@ public class GoogleMobileAdsDemoScript : MonoBehaviour {
         {
             instance = this;
         }
+        // The child canvas holds the try-again prompt and starts hidden.
+        TryAgain = GetComponentInChildren<Canvas>();
+        TryAgain.enabled = false;
 
         DontDestroyOnLoad(this.gameObject);
 
@@ -265,9 +265,9 @@ public class GoogleMobileAdsDemoScript : MonoBehaviour {
     {
         IsRewardedVideoAdReady = false;
         LoadRewardedVideoAd();
-        // A video closed before the reward callback counts as declined, and the run ends through
-        // GameCrashed.
-        if (!Rewaded)
+        // A video closed before the reward callback counts as declined, and the run, if a PlayArea
+        // is open, ends through GameCrashed.
+        if (!Rewaded && FindObjectOfType<PlayArea>())
         {
             FindObjectOfType<PlayArea>().GameCrashed();
         }

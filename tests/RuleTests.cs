@@ -97,12 +97,13 @@ public class RuleTests : EngineTest
 	[Fact]
 	public void TryAgainShowsUntilOKWhenNoVideoIsReady()
 	{
-		GameObject manager = new GameObject("AdsManager");
-		GameObject tryAgain = new GameObject("TryAgain");
-		tryAgain.transform.parent = manager.transform;
-		Canvas canvas = tryAgain.AddComponent<Canvas>();
-		// Woken but not yet started, so no video has been loaded.
-		GoogleMobileAdsDemoScript ads = manager.AddComponent<GoogleMobileAdsDemoScript>();
+		// With ads bought off no video is asked for at start, so none is ready.
+		PlayerPrefs.SetInt("No_Ads", 1);
+		Load("Splash");
+		// Coming back to Splash brings a second manager, which destroys itself.
+		Load("Splash");
+		GoogleMobileAdsDemoScript ads = GoogleMobileAdsDemoScript.Instance;
+		Canvas canvas = ads.GetComponentInChildren<Canvas>();
 
 		ads.Show_R();
 
