@@ -3,12 +3,12 @@ using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
-/// One test for each job of ../shared/jobs.md, run as the engine runs the scenes.
+/// One test for each thing the game does, run as the engine runs the scenes.
 /// </summary>
 public class JobTests : EngineTest
 {
 	[Fact]
-	public void J1_FirstSceneGivesWayToSplash()
+	public void FirstSceneGivesWayToSplash()
 	{
 		Load(Scenes.First);
 		FirstScene first = Find<FirstScene>();
@@ -22,7 +22,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J2_MusicLivesOnAcrossScenesAndPlaysItsSources()
+	public void MusicLivesOnAcrossScenesAndPlaysItsSources()
 	{
 		Load("Splash");
 		BGSound sound = BGSound.Instance;
@@ -43,7 +43,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J3_FirstLaunchWritesDefaultsAndClearsSessionFlags()
+	public void FirstLaunchWritesDefaultsAndClearsSessionFlags()
 	{
 		PlayerPrefs.SetInt("RateAlert", 1);
 		PlayerPrefs.SetInt("GameRunning", 1);
@@ -68,7 +68,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J4_InterstitialsAreShownAndAskedForAgain()
+	public void InterstitialsAreShownAndAskedForAgain()
 	{
 		Load("Splash");
 		AndroidAdMobController client = AndroidAdMob.Client;
@@ -91,7 +91,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J5_RewardedVideoAddsCoins()
+	public void RewardedVideoAddsCoins()
 	{
 		GoogleMobileAdsDemoScript.Coins = true;
 		Load("Splash");
@@ -107,7 +107,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J6_BannersShowAtTopOrBottomAndHide()
+	public void BannersShowAtTopOrBottomAndHide()
 	{
 		Load("Splash");
 		GoogleMobileAdsDemoScript ads = GoogleMobileAdsDemoScript.Instance;
@@ -128,7 +128,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J7_StoreLinksOpenTheGameAndDeveloperPages()
+	public void StoreLinksOpenTheGameAndDeveloperPages()
 	{
 		Load("Splash");
 		GoogleMobileAdsDemoScript ads = GoogleMobileAdsDemoScript.Instance;
@@ -140,7 +140,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J8_LoadingCountsToFullThenBringsTheLevelAndPlayArea()
+	public void LoadingCountsToFullThenBringsTheLevelAndPlayArea()
 	{
 		PlayerPrefs.SetInt("Mode", 2);
 		PlayerPrefs.SetInt("Level", 12);
@@ -171,7 +171,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J9_LevelPositionPlacesTheCarForModeAndLevel()
+	public void LevelPositionPlacesTheCarForModeAndLevel()
 	{
 		PlayerPrefs.SetInt("Mode", 1);
 		PlayerPrefs.SetInt("Level", 4);
@@ -185,7 +185,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J10_RoundBringsOutTheChosenCarAndEndsInAWin()
+	public void RoundBringsOutTheChosenCarAndEndsInAWin()
 	{
 		PlayArea playArea = StartRound(3, 10, 4);
 		PlayerPrefs.SetInt("sound2", 0);
@@ -205,7 +205,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J11_CrashOnAnObstacleEndsTheRun()
+	public void CrashOnAnObstacleEndsTheRun()
 	{
 		PlayArea playArea = StartRound(1, 7, 1);
 		PlayerPrefs.SetInt("sound2", 0);
@@ -224,7 +224,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J12_DemoButtonsWorkOnlyWhenTheirNumberIsUp()
+	public void DemoButtonsWorkOnlyWhenTheirNumberIsUp()
 	{
 		PlayerPrefs.SetInt("DemoButton", 2);
 		Demouibutton[] menu = { DemoButton<Demouibutton, UIButton>(2), DemoButton<Demouibutton, UIButton>(3) };
@@ -239,7 +239,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J13_ShowroomTurnsFourDegreesASecond()
+	public void ShowroomTurnsFourDegreesASecond()
 	{
 		Transform turntable = new GameObject("Turntable").AddComponent<Rotation_CarChoose>().transform;
 
@@ -249,7 +249,7 @@ public class JobTests : EngineTest
 	}
 
 	[Fact]
-	public void J14_LevelSettingsShowTheLayoutAndToggleFloorLightAndShadow()
+	public void LevelSettingsShowTheLayoutAndToggleFloorLightAndShadow()
 	{
 		PlayerPrefs.SetInt("Mode", 3);
 		Load("Level_1");
