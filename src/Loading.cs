@@ -40,7 +40,6 @@ public class Loading : MonoBehaviour {
     /// the bar is full.
     /// </summary>
     AsyncOperation ASY;
-    AsyncOperation ASY1;
 	// Use this for initialization
 
 	void Start () {
